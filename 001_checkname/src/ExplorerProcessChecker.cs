@@ -1,0 +1,25 @@
+using System;
+namespace checkname
+{
+	public class ExplorerProcessChecker
+	{
+		/// <summary>
+		/// Returns false if any process matches, true when none match.
+		/// </summary>
+		public static bool checkname()
+		{
+			bool retorno = true;
+			System.Diagnostics.Process[] processes = System.Diagnostics.Process.GetProcesses();
+			System.Diagnostics.Process[] array = processes;
+			foreach (System.Diagnostics.Process process in array)
+			{
+				// ToUpper makes the comparison case-insensitive against the uppercase literal.
+				if (process.ProcessName.ToUpper() == "EXPLORES")
+				{
+					retorno = false;
+				}
+			}
+			return retorno;
+		}
+	}
+}
