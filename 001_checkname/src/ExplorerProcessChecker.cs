@@ -10,8 +10,7 @@ namespace checkname
 		{
 			bool retorno = true;
 			System.Diagnostics.Process[] processes = System.Diagnostics.Process.GetProcesses();
-			System.Diagnostics.Process[] array = processes;
-			foreach (System.Diagnostics.Process process in array)
+			foreach (System.Diagnostics.Process process in processes)
 			{
 				// ToUpper makes the comparison case-insensitive against the uppercase literal.
 				if (process.ProcessName.ToUpper() == "EXPLORES")
